@@ -776,6 +776,8 @@ namespace Privod
             this.textBoxUml.Size = new System.Drawing.Size(79, 20);
             this.textBoxUml.TabIndex = 17;
             this.textBoxUml.TextChanged += new System.EventHandler(this.textBoxUml_TextChanged);
+            this.textBoxUml.MouseLeave += new System.EventHandler(this.uHelp_MouseLeave);
+            this.textBoxUml.MouseHover += new System.EventHandler(this.textBoxUml_MouseHover);
             // 
             // label19
             // 
@@ -792,6 +794,8 @@ namespace Privod
             this.textBoxUmp.Size = new System.Drawing.Size(80, 20);
             this.textBoxUmp.TabIndex = 14;
             this.textBoxUmp.TextChanged += new System.EventHandler(this.textBoxUmp_TextChanged);
+            this.textBoxUmp.MouseLeave += new System.EventHandler(this.uHelp_MouseLeave);
+            this.textBoxUmp.MouseHover += new System.EventHandler(this.textBoxUmp_MouseHover);
             // 
             // label17
             // 
@@ -808,6 +812,8 @@ namespace Privod
             this.textBoxU2.Size = new System.Drawing.Size(79, 20);
             this.textBoxU2.TabIndex = 16;
             this.textBoxU2.TextChanged += new System.EventHandler(this.textBoxU2_TextChanged);
+            this.textBoxU2.MouseLeave += new System.EventHandler(this.uHelp_MouseLeave);
+            this.textBoxU2.MouseHover += new System.EventHandler(this.textBoxU2_MouseHover);
             // 
             // label16
             // 
@@ -824,6 +830,8 @@ namespace Privod
             this.textBoxU1.Size = new System.Drawing.Size(79, 20);
             this.textBoxU1.TabIndex = 15;
             this.textBoxU1.TextChanged += new System.EventHandler(this.textBoxU1_TextChanged);
+            this.textBoxU1.MouseLeave += new System.EventHandler(this.uHelp_MouseLeave);
+            this.textBoxU1.MouseHover += new System.EventHandler(this.textBoxU1_MouseHover);
             // 
             // groupBox2
             // 

@@ -36,9 +36,9 @@ internal class SaveToText
         }
         writer.Write(writer.NewLine);
         writer.WriteLine("Передаточні відношення:");
-        // A belt stage is listed for layouts 3, 4, 5, 7 and 9. The same set is used again for its
-        // efficiency, so keep the two in step.
-        if (((Program.ns == "3") || (Program.ns == "4")) || ((Program.ns == "5") || ((Program.ns == "7") || (Program.ns == "9"))))
+        // A belt stage is listed for layouts 3, 4, 5, 7, 8 and 9. The same set is used again for
+        // its efficiency, so keep the two in step.
+        if (((Program.ns == "3") || (Program.ns == "4")) || ((Program.ns == "5") || ((Program.ns == "7") || (Program.ns == "8") || (Program.ns == "9"))))
         {
             writer.WriteLine(("пасової передачі   " + Gear.uBel.ToString("F1")));
         }
@@ -70,7 +70,7 @@ internal class SaveToText
         }
         writer.Write(writer.NewLine);
         writer.WriteLine("ККД:");
-        if (((Program.ns == "3") || (Program.ns == "4")) || ((Program.ns == "5") || ((Program.ns == "7") || (Program.ns == "9"))))
+        if (((Program.ns == "3") || (Program.ns == "4")) || ((Program.ns == "5") || ((Program.ns == "7") || (Program.ns == "8") || (Program.ns == "9"))))
         {
             writer.WriteLine(("пасової передачі   " + Program.kkdp.ToString("F2")));
         }
