@@ -1,72 +1,14 @@
 namespace Privod.Graphics
 {
     using Privod.Properties;
-    using System;
-    using System.ComponentModel;
-    using System.Drawing;
-    using System.Windows.Forms;
 
     /// <summary>
-    /// Belt life at a medium load, opened beside the hours field of the belt calculation. Its button is also the CancelButton, so Esc closes it.
+    /// Belt life at a medium load, opened beside the hours field of the belt calculation.
     /// </summary>
-    public class BeltTab3 : Form
+    public class BeltTab3 : PictureForm
     {
-        private Button button1;
-        private IContainer components = null;
-        private PictureBox pictureBox1;
-
-        public BeltTab3()
+        public BeltTab3() : base(Resources.Resb, "Ресурс наработки ремней")
         {
-            this.InitializeComponent();
-        }
-
-        private void button1_Click(object sender, EventArgs e)
-        {
-            base.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.button1 = new Button();
-            this.pictureBox1 = new PictureBox();
-            ((ISupportInitialize)this.pictureBox1).BeginInit();
-            base.SuspendLayout();
-            this.button1.DialogResult = DialogResult.Cancel;
-            this.button1.Location = new Point(68, 47);
-            this.button1.Name = "button1";
-            this.button1.Size = new Size(0x4b, 0x17);
-            this.button1.TabIndex = 0;
-            this.button1.Text = "button1";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new EventHandler(this.button1_Click);
-            this.pictureBox1.Image = Resources.Resb;
-            this.pictureBox1.Location = new Point(0, 0);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new Size(500, 300);
-            this.pictureBox1.TabIndex = 1;
-            this.pictureBox1.TabStop = false;
-            base.AutoScaleDimensions = new SizeF(6f, 13f);
-            base.AutoScaleMode = AutoScaleMode.Font;
-            this.AutoScroll = true;
-            base.CancelButton = this.button1;
-            base.ClientSize = new Size(500, 300);
-            base.Controls.Add(this.pictureBox1);
-            base.Controls.Add(this.button1);
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            base.Name = "BeltTab3";
-            this.Text = "Ресурс наработки ремней";
-            ((ISupportInitialize)this.pictureBox1).EndInit();
-            base.ResumeLayout(false);
         }
     }
 }
