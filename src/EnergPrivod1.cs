@@ -20,28 +20,40 @@ namespace Privod
         //Валидация полей
         private void ftTextBox_TextChanged(object sender, EventArgs e)
         {
+            // Text that is not a number yet, such as an empty box or a lone sign, keeps the
+            // previous value. The same check opens every numeric field below.
+            if (!double.TryParse(ftTextBox.Text, out _))
+                return;
             Program.ft = Convert.ToDouble(ftTextBox.Text);
         }
 
         private void vbTextBox_TextChanged(object sender, EventArgs e)
         {
+            if (!double.TryParse(vbTextBox.Text, out _))
+                return;
             Program.vb = Convert.ToDouble(vbTextBox.Text); 
         }
 
         private void dbTextBox_TextChanged(object sender, EventArgs e)
         {
+            if (!double.TryParse(dbarTextBox.Text, out _))
+                return;
             Program.dbar = Convert.ToDouble(dbarTextBox.Text);
         }
 
         private void rwTextBox_TextChanged(object sender, EventArgs e)
         {
-            // The mode must be a whole number. Text like "2,5" throws here instead of being
-            // rounded.
+            if (!int.TryParse(rwTextBox.Text, out _))
+                return;
+            // The mode must be a whole number. Text like "2,5" keeps the previous mode instead of
+            // being rounded.
             Program.rw = Convert.ToInt32(rwTextBox.Text);
         }
 
         private void twTextBox_TextChanged(object sender, EventArgs e)
         {
+            if (!int.TryParse(twTextBox.Text, out _))
+                return;
             Program.tw = Convert.ToInt32(twTextBox.Text);
         }
 
@@ -294,6 +306,8 @@ namespace Privod
         //Выбор КПД
         private void kkd1textBox_TextChanged(object sender, EventArgs e)
         {
+            if (!double.TryParse(kkd1textBox.Text, out _))
+                return;
             if (Program.ns == "1")
             {
                 Program.kkdm = Convert.ToDouble(kkd1textBox.Text);
@@ -356,6 +370,8 @@ namespace Privod
         }
         private void kkd2TextBox_TextChanged(object sender, EventArgs e)
         {
+            if (!double.TryParse(kkd2TextBox.Text, out _))
+                return;
             if (Program.ns == "1")
             {
                 Program.kkdkp = Convert.ToDouble(kkd2TextBox.Text);
@@ -410,6 +426,8 @@ namespace Privod
 
         private void kkd3TextBox_TextChanged(object sender, EventArgs e)
         {
+            if (!double.TryParse(kkd3TextBox.Text, out _))
+                return;
             if (Program.ns == "1")
             {
                 Program.kkdz2 = Convert.ToDouble(kkd3TextBox.Text);
@@ -467,6 +485,8 @@ namespace Privod
         /// </summary>
         private void kkd4TextBox_TextChanged(object sender, EventArgs e)
         {
+            if (!double.TryParse(kkd4TextBox.Text, out _))
+                return;
             if (Program.ns == "1")
             {
                 Program.kkdlp = Convert.ToDouble(kkd4TextBox.Text);
@@ -744,6 +764,8 @@ namespace Privod
         //Выбор передаточного числа для ступеней
         private void textBoxU1_TextChanged(object sender, EventArgs e)
         {
+            if (!double.TryParse(textBoxU1.Text, out _))
+                return;
             // For schemes with a two-stage reducer, this field is the first stage ratio.
             if (Program.ns == "1" | Program.ns == "2" | Program.ns == "3" | Program.ns == "4" | 
                 Program.ns == "7" | Program.ns == "9" | Program.ns == "0" |Program.ns == "6")
@@ -764,6 +786,8 @@ namespace Privod
 
         private void textBoxU2_TextChanged(object sender, EventArgs e)
         {
+            if (!double.TryParse(textBoxU2.Text, out _))
+                return;
             if (Program.ns == "1" | Program.ns == "2" | Program.ns == "3" | Program.ns == "4" | 
                 Program.ns == "7" | Program.ns == "9" | Program.ns == "0" | Program.ns == "6")
             {
@@ -805,6 +829,8 @@ namespace Privod
 
         private void textBoxUmp_TextChanged(object sender, EventArgs e)
         {
+            if (!double.TryParse(textBoxUmp.Text, out _))
+                return;
             if (Program.ns == "1" | Program.ns == "2"|Program.ns == "6" |Program.ns == "0" )
             {
                 Gear.uMuf = Convert.ToDouble(textBoxUmp.Text);
@@ -820,6 +846,8 @@ namespace Privod
 
         private void textBoxUml_TextChanged(object sender, EventArgs e)
             {
+                if (!double.TryParse(textBoxUml.Text, out _))
+                    return;
                 if (Program.ns == "1" | Program.ns == "2" | Program.ns == "6" | Program.ns == "8" | Program.ns == "5" | Program.ns == "0")
                 {
                     Gear.uCh = Convert.ToDouble(textBoxUml.Text);
@@ -1007,6 +1035,8 @@ namespace Privod
 
         private void textBoxNDv_TextChanged(object sender, EventArgs e)
         {
+            if (!double.TryParse(textBoxNDv.Text, out _))
+                return;
             // Typing a motor speed reveals the actual-ratio section, so button5 is usable only
             // after this.
             Gear.nDv = Convert.ToDouble(textBoxNDv.Text);

@@ -120,6 +120,26 @@ namespace Privod.Tests
         }
 
         [Fact]
+        public void ClearedOrUnfinishedNumbersKeepThePreviousValue()
+        {
+            EnergPrivod1 form = InputData("1");
+            Type(form, "kkd1textBox", "0.98");
+            foreach (string text in new[] { "", "-", "2.5" })
+            {
+                Type(form, "rwTextBox", text);
+            }
+            foreach (string text in new[] { "", "-" })
+            {
+                Type(form, "ftTextBox", text);
+                Type(form, "kkd1textBox", text);
+                Type(form, "textBoxNDv", text);
+            }
+            Assert.Equal(5000, Program.ft);
+            Assert.Equal(2, Program.rw);
+            Assert.Equal(0.98, Program.kkdm);
+        }
+
+        [Fact]
         public void UnknownLayoutAndEfficiencyOfOneOrMoreAreRefused()
         {
             EnergPrivod1 form = InputData("1");
