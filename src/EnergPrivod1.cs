@@ -777,6 +777,9 @@ namespace Privod
             {
                 Gear.uRed = Convert.ToDouble(textBoxU1.Text);
             }
+            // A stage edited after the total was shown brings the total up to date.
+            textBoxU2_TextChanged(sender, e);
+            textBoxUml_TextChanged(sender, e);
         }
 
         private void EnergPrivod1_Click(object sender, EventArgs e)
@@ -797,8 +800,8 @@ namespace Privod
                 Gear.uRed = Gear.u1 * Gear.u2;
             }
             // In belt-first schemes (3, 4, 7, 9) textBoxU2 is the last ratio field filled, so the
-            // drive total is computed here. The belt ratio from textBoxUmp must already be
-            // entered, otherwise uBel is still its previous value and uSum follows from it.
+            // drive total is computed here. A belt or first-stage ratio typed later runs this step
+            // again.
             if (Program.ns == "3" | Program.ns == "4" | Program.ns == "7" | Program.ns == "9")
             {
                 label20.Visible = true;
@@ -824,6 +827,9 @@ namespace Privod
                 pictureBoxNd.Visible = true;
                 button4.Visible = true;
             }   
+            // In chain schemes the total is the chain field's step, so it is redone once a chain
+            // ratio has been typed.
+            textBoxUml_TextChanged(sender, e);
         }
     
 
@@ -842,6 +848,8 @@ namespace Privod
             {
                 Gear.uBel = Convert.ToDouble(textBoxUmp.Text);                
             }
+            textBoxU2_TextChanged(sender, e);
+            textBoxUml_TextChanged(sender, e);
         }
 
         private void textBoxUml_TextChanged(object sender, EventArgs e)

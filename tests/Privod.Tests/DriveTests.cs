@@ -48,6 +48,9 @@ namespace Privod.Tests
             Type(form, "textBoxU2", "3.15");
             Assert.Equal("12.6", Text(form, "uRTextBox"));
             Assert.Equal("31.5", Text(form, "uTextBox"));
+            Type(form, "textBoxUmp", "2");
+            Assert.Equal("25.2", Text(form, "uTextBox"));
+            Type(form, "textBoxUmp", "2.5");
             foreach (string name in new[] { "textBoxUmp", "textBoxU1", "textBoxU2", "textBoxUml" })
             {
                 TextBox hint = Find<TextBox>(form, "uHelpTextBox");
@@ -96,6 +99,9 @@ namespace Privod.Tests
                 Type(form, "textBoxU1", "20");
                 Type(form, "textBoxUml", "2.5");
                 Assert.Equal("100.0", Text(form, "uTextBox"));
+                Type(form, "textBoxU1", "10");
+                Assert.Equal("50.0", Text(form, "uTextBox"));
+                Type(form, "textBoxU1", "20");
                 Press(form, "button4");
                 Type(form, "textBoxNDv", "1430");
 
@@ -117,6 +123,28 @@ namespace Privod.Tests
                 }
                 form.Close();
             }
+        }
+
+        [Fact]
+        public void ChainLayoutTotalFollowsAStageEditedAfterTheChainRatio()
+        {
+            EnergPrivod1 form = InputData("1");
+            foreach (string name in new[] { "kkd1textBox", "kkd2TextBox", "kkd3TextBox", "kkd4TextBox" })
+            {
+                Type(form, name, "0.97");
+            }
+            PressAll(form, "button2", "button1", "button3");
+            Type(form, "textBoxU1", "4");
+            Type(form, "textBoxU2", "3.15");
+            Type(form, "textBoxUml", "2.5");
+            Assert.Equal("31.5", Text(form, "uTextBox"));
+            Type(form, "textBoxU2", "5");
+            Assert.Equal("20.0", Text(form, "uRTextBox"));
+            Assert.Equal("50.0", Text(form, "uTextBox"));
+            Type(form, "textBoxU1", "3");
+            Assert.Equal("37.5", Text(form, "uTextBox"));
+            Press(form, "button4");
+            Assert.Equal(37.5 * Program.nb, Program.nd, 6);
         }
 
         [Fact]
