@@ -78,7 +78,7 @@ namespace Privod
             if (Program.ns == "3" | Program.ns == "4" | Program.ns == "7" | Program.ns == "9")
             {
                 pictureBoxP5.Image = Properties.Resources.P5_3479;
-                pictureBoxN5.Image = Properties.Resources.n5_1260;
+                pictureBoxN5.Image = Properties.Resources.n5_3479;
                 pictureBoxT5.Image = Properties.Resources.T5_1260;
             }
             // Layouts 5 and 8 have only four shafts, so the fifth row is hidden, and the handlers
