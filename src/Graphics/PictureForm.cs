@@ -46,7 +46,7 @@ namespace Privod.Graphics
             this.button1.DialogResult = DialogResult.Cancel;
             this.button1.Location = new Point(68, 47);
             this.button1.Name = "button1";
-            this.button1.Size = new Size(0x4b, 0x17);
+            this.button1.Size = new Size(75, 23);
             this.button1.TabIndex = 0;
             this.button1.Text = "button1";
             this.button1.UseVisualStyleBackColor = true;
