@@ -83,7 +83,7 @@ namespace Privod
             // If Z, Vp, ca or ci is zero, the double division gives infinity or NaN rather than
             // throwing. For example, P1 = 5, Z = 2, Vp = 10 and all coefficients 1 give
             // 0.85·5·1000/20 = 212.5 N, plus Fv.
-            Belt.F0 = ((0.85 * Belt.P1) * Belt.cp) * Belt.cl * 1000.0 / ((Belt.Z * Belt.Vp) * Belt.ca * Belt.ci) + Belt.Fv;
+            Belt.F0 = 0.85 * Belt.P1 * Belt.cp * Belt.cl * 1000.0 / (Belt.Z * Belt.Vp * Belt.ca * Belt.ci) + Belt.Fv;
             this.textBox2.Text = string.Format("{0:F2}", Belt.F0) + "H";
             this.label5.Visible = true;
             this.pictureBox3.Visible = true;
@@ -104,7 +104,7 @@ namespace Privod
         {
             // PI·beta/360 converts beta/2 from degrees to radians, so beta = 20 gives cos 10° ≈
             // 0.985.
-            Belt.Frb = (((2.0 * Belt.F0) * Belt.Z) * Math.Cos((Math.PI * Belt.beta) / 360.0) - ((2.0 * Belt.Fv) * Belt.Z));
+            Belt.Frb = 2.0 * Belt.F0 * Belt.Z * Math.Cos(Math.PI * Belt.beta / 360.0) - 2.0 * Belt.Fv * Belt.Z;
             this.textBox4.Text = string.Format("{0:F2}", Belt.Frb) + "H";
             this.groupBox1.Visible = true;
             this.label9.Visible = true;
@@ -120,7 +120,7 @@ namespace Privod
                 Program.tw = 20000;
             }
             // For example, 20000 · 1 · 0.75 gives 15000 hours.
-            Belt.Tb = ((double) Program.tw) * Belt.K1 * Belt.K2;
+            Belt.Tb = Program.tw * Belt.K1 * Belt.K2;
             this.textBox6.Text = string.Format("{0:F0}", Belt.Tb) + " часов";
             this.button6.Visible = true;
             if (Program.Tip == 1)
@@ -140,7 +140,7 @@ namespace Privod
             if (Program.Tip == 1)
             {
                 // This form stays open, and the program runs as a separate process.
-                System.Diagnostics.Process.Start(new ProcessStartInfo { FileName = "Gear.exe", UseShellExecute = true });
+                Process.Start(new ProcessStartInfo { FileName = "Gear.exe", UseShellExecute = true });
             }
             else
             {
@@ -152,7 +152,7 @@ namespace Privod
         {
             // The result is in m/s from d1 in mm and n1 in rpm. For example, 200 mm at 1000 rpm
             // gives π·200·1000/60000 ≈ 10.47 m/s.
-            Belt.Vp = ((Math.PI * Belt.d1) * Belt.n1) / 60000.0;
+            Belt.Vp = Math.PI * Belt.d1 * Belt.n1 / 60000.0;
             this.textBoxV.Text = string.Format("{0:F2}", Belt.Vp) + "м/с";
         }
 
@@ -182,7 +182,7 @@ namespace Privod
             }
             else
             {
-                Belt.Fv = ((Belt.q * Belt.Vp) * Belt.Vp);
+                Belt.Fv = Belt.q * Belt.Vp * Belt.Vp;
             }
         }
 
