@@ -99,7 +99,7 @@ namespace Privod
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.button7 = new System.Windows.Forms.Button();
-            this.labeUl = new System.Windows.Forms.Label();
+            this.labelUl = new System.Windows.Forms.Label();
             this.button6 = new System.Windows.Forms.Button();
             this.pictureBoxUl = new System.Windows.Forms.PictureBox();
             this.label18 = new System.Windows.Forms.Label();
@@ -860,7 +860,7 @@ namespace Privod
             // groupBox3
             // 
             this.groupBox3.Controls.Add(this.button7);
-            this.groupBox3.Controls.Add(this.labeUl);
+            this.groupBox3.Controls.Add(this.labelUl);
             this.groupBox3.Controls.Add(this.button6);
             this.groupBox3.Controls.Add(this.pictureBoxUl);
             this.groupBox3.Controls.Add(this.label18);
@@ -886,15 +886,15 @@ namespace Privod
             this.button7.UseVisualStyleBackColor = true;
             this.button7.Click += new System.EventHandler(this.button7_Click);
             // 
-            // labeUl
+            // labelUl
             // 
-            this.labeUl.AutoSize = true;
-            this.labeUl.Location = new System.Drawing.Point(405, 78);
-            this.labeUl.Name = "labeUl";
-            this.labeUl.Size = new System.Drawing.Size(41, 13);
-            this.labeUl.TabIndex = 71;
-            this.labeUl.Text = "label26";
-            this.labeUl.Visible = false;
+            this.labelUl.AutoSize = true;
+            this.labelUl.Location = new System.Drawing.Point(405, 78);
+            this.labelUl.Name = "labelUl";
+            this.labelUl.Size = new System.Drawing.Size(41, 13);
+            this.labelUl.TabIndex = 71;
+            this.labelUl.Text = "label26";
+            this.labelUl.Visible = false;
             // 
             // button6
             // 
@@ -1091,7 +1091,7 @@ namespace Privod
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.PictureBox pictureBoxUl;
         private System.Windows.Forms.Button button6;
-        private System.Windows.Forms.Label labeUl;
+        private System.Windows.Forms.Label labelUl;
         private System.Windows.Forms.Button button7;
         private System.Windows.Forms.TextBox helpTextBox;
 

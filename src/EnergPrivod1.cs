@@ -1109,20 +1109,20 @@ namespace Privod
 
         private void button6_Click(object sender, EventArgs e)
         {
-            labeUl.Visible = true;
+            labelUl.Visible = true;
             if (Program.ns == "1" | Program.ns == "2" | Program.ns == "6" | Program.ns == "0")
             {
                 // The reducer ratio stays fixed, so the open chain stage takes whatever remains of
                 // the actual drive ratio. For example, 22.46 / 12.6 = 1.78.
                 Gear.uCh = Gear.uPriv / Gear.uRed;
-                labeUl.Text = string.Format("{0:F2}", Gear.uCh);
+                labelUl.Text = string.Format("{0:F2}", Gear.uCh);
             }
             if (Program.ns == "3" | Program.ns == "4" | Program.ns == "7" | Program.ns == "9")
             {
                 // In belt-first schemes the belt stage absorbs the difference in the same way:
                 // actual drive ratio divided by the reducer ratio.
                 Gear.uBel = Gear.uPriv / Gear.uRed;
-                labeUl.Text = string.Format("{0:F2}", Gear.uBel);
+                labelUl.Text = string.Format("{0:F2}", Gear.uBel);
             }
             if (Program.ns == "5" | Program.ns == "8")
             {
@@ -1133,12 +1133,12 @@ namespace Privod
                     // recomputes the chain ratio. For example, 22.46 / 10 / 1.5 = 1.50 for the
                     // belt.
                     Gear.uBel = Gear.uPriv / Gear.uRed / Gear.uCh ;
-                    labeUl.Text = string.Format("{0:F2}", Gear.uBel);                
+                    labelUl.Text = string.Format("{0:F2}", Gear.uBel);                
                 }
                 if (ChangePer.Change == 1)
                 {
                     Gear.uCh = Gear.uPriv / Gear.uRed / Gear.uBel;
-                    labeUl.Text = string.Format("{0:F2}", Gear.uCh);
+                    labelUl.Text = string.Format("{0:F2}", Gear.uCh);
                 }
             }
             // Shaft design is unlocked only after the open-stage ratio has been recomputed.

@@ -73,7 +73,7 @@ namespace Privod.Tests
             Assert.Equal("22.46", Text(form, "textBoxNPriv"));
             Press(form, "button6");
             Assert.Equal(1.78273, Gear.uBel, 5);
-            Assert.Equal("1.78", Text(form, "labeUl"));
+            Assert.Equal("1.78", Text(form, "labelUl"));
 
             Press(form, "button7");
             Assert.True(Opened<ParamVal>().Visible);
